@@ -1,0 +1,33 @@
+namespace ElnoVel.SourceData.Definition;
+
+public class ModifyMasterDataContainerGroupCommand
+{
+    public int Id { get; set; }
+    
+    public string GroupName { get; set; }
+    
+    public int Order { get; set; }
+
+    public List<ModifyMasterDataContainerGroupColumnCommand> Columns { get; set; }
+}
+
+public class ModifyMasterDataContainerGroupColumnCommand
+{
+    public int Id { get; set; }
+    
+    public string ColumnName { get; set; }
+    
+    public string IdColumnName { get; set; }
+    
+    public DataContainerDataType IdColumnType { get; set; }
+    
+    public string ValueColumnName { get; set; }
+    
+    public DataContainerDataType ValueColumnType { get; set; }
+    
+    public MasterDataContainerGroupColumnDisplayedValueType DisplayedValue { get; set; }
+    
+    public int Order { get; set; }
+    
+    
+}

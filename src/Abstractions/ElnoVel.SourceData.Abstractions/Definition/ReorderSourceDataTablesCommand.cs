@@ -1,0 +1,8 @@
+namespace ElnoVel.SourceData.Definition;
+
+public class ReorderSourceDataTablesCommand
+{
+    public int DataContainerId { get; set; }
+    
+    public int NewOrder { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Definition;
+
+public enum MasterDataContainerGroupColumnDisplayedValueType
+{
+    Id = 1,
+    Value = 2
+}

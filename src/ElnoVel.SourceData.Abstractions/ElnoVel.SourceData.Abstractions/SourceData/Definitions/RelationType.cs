@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Definition;
+
+public enum RelationType
+{
+    Source = 1,
+    Target = 2
+}

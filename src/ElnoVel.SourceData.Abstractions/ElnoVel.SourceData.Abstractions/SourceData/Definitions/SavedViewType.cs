@@ -1,0 +1,8 @@
+namespace ElnoVel.SourceData.Definition;
+
+
+public enum SavedViewType
+{
+    DxGrid = 1,
+    GroupedDxGrid = 2
+}

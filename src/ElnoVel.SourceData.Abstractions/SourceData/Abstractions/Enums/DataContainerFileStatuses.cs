@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Enums;
+
+public enum DataContainerFileStatuses
+{
+    Active,
+    InActive
+}

@@ -1,0 +1,10 @@
+namespace ElnoVel.SourceData.External;
+
+public interface IExternalDataSourceTable
+{
+    /// <summary>
+    /// DataContainerName
+    /// </summary>
+    string TableName { get; set; }
+
+}

@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Options;
+
+public enum ErrorColumnPosition
+{
+    Left = 1,
+    Right = 2
+}

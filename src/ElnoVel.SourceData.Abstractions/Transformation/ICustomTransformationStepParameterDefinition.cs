@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Abstractions.Transformation
+{
+	public interface ICustomTransformationStepParameterDefinition
+	{
+		string ParameterName { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ElnoVel.SourceData.Abstractions.Transformation
+{
+	public interface ICustomTransformationStepsDefinitionProvider
+	{
+		List<CustomTransformationStepDefinition> CustomTransformationStepDefinitions { get; }
+	}
+}

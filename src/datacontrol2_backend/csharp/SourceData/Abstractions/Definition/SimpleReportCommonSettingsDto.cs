@@ -1,0 +1,8 @@
+namespace ElnoVel.SourceData.Definition
+{
+    public class SimpleReportCommonSettingsDto
+    {
+        public int ModifyDataContainerDefinitionId { get; set; }
+        public int ResultDataContainerDefinitionId { get; set; }
+    }
+}

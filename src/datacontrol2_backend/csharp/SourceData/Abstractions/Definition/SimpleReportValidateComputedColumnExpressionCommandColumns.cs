@@ -1,0 +1,10 @@
+using ElnoVel.SourceData.Abstractions.Data;
+
+namespace ElnoVel.SourceData.Definition
+{
+    public class SimpleReportValidateComputedColumnExpressionCommandColumns
+    {
+        public string DisplayedName { get; set; }
+        public DataContainerDataType DataType { get; set; }
+    }
+}

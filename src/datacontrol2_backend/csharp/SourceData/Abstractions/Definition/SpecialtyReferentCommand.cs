@@ -1,0 +1,7 @@
+namespace ElnoVel.SourceData.Definition
+{
+    public class SpecialtyReferentCommand
+    {
+        public int SpecialtyId { get; set; }
+    }
+}
