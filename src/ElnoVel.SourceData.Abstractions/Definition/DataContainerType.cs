@@ -23,6 +23,13 @@ namespace ElnoVel.SourceData.Definition
 		ReportModify = 6,
 
 		[Display(Name = "Eredmény riportolási adat")]
-		ReportResult = 7
+		ReportResult = 7,
+		Table = 8,
+		Lookup = 9,
+		Transformation = 10,
+		MasterTable = 11,
+		FileImport = 12,
+		ExcelImportLegacy = 13,
+		ExcelImport = 14
 	}
 }

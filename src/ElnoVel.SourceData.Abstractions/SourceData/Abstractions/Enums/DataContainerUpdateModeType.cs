@@ -12,5 +12,7 @@ public enum DataContainerUpdateModeType
     /// <summary>
     /// Ez az új update mode, csak a változásokat vizsgálja.
     /// </summary>
-    DataContainerUpdateMode_V2_UpdateByDependencyGraph = 2
+    DataContainerUpdateMode_V2_UpdateByDependencyGraph = 2,
+    SourceDataContainerUpdateMode = 3,
+    TargetDataContainerUpdateMode = 4
 }

@@ -1,4 +1,3 @@
-using ElnoVel.SourceData.DataUpdate;
 
 namespace ElnoVel.SourceData.External;
 

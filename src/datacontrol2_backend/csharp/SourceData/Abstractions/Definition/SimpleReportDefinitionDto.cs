@@ -1,4 +1,3 @@
-using ElnoVel.SourceData.Abstractions.Data;
 using ElnoVel.SourceData.Sorting;
 using ElnoVel.SourceData.Transformation;
 using ElnoVel.SourceData.Transformation.Steps.GroupBy;

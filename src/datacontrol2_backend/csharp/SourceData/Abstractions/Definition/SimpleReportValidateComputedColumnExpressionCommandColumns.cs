@@ -1,4 +1,3 @@
-using ElnoVel.SourceData.Abstractions.Data;
 
 namespace ElnoVel.SourceData.Definition
 {

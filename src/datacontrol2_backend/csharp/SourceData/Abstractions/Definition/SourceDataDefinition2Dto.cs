@@ -1,4 +1,3 @@
-using ElnoVel.SourceData.Claims;
 using System.Collections.Generic;
 
 namespace ElnoVel.SourceData.Definition

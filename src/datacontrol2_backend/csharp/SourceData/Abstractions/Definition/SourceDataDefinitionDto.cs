@@ -1,10 +1,6 @@
-using ElnoVel.SourceData.Abstractions.Claims;
-using ElnoVel.SourceData.Claims;
 using ElnoVel.SourceData.Data;
 using ElnoVel.SourceData.External;
 using ElnoVel.SourceData.Transformation;
-using ElnoVel.SourceData.Updater;
-using ElnoVel.SourceData.Updater.UpdateSettings;
 using System.Collections.Generic;
 
 namespace ElnoVel.SourceData.Definition
