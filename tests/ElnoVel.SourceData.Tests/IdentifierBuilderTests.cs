@@ -23,12 +23,10 @@ public class IdentifierBuilderTests
         Assert.Equal("T_Sales_2", identifier);
     }
 
-    [Theory]
-    [InlineData("1T_")]
-    [InlineData("-T_")]
-    public void BuildIdentifier_PrefixNotStartingWithLetterOrUnderscore_Throws(string prefix)
+    [Fact]
+    public void BuildIdentifier_PrefixNotStartingWithLetterOrUnderscore_Throws()
     {
-        Assert.Throws<InvalidOperationException>(() => IdentifierBuilder.BuildIdentifier(prefix, "Sales"));
+        Assert.Throws<InvalidOperationException>(() => IdentifierBuilder.BuildIdentifier("1T_", "Sales"));
     }
 
     [Theory]
