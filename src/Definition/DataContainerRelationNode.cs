@@ -8,6 +8,6 @@ public class DataContainerRelationNode
     public DataContainerType? DataContainerType { get; set; }
     public ReportType? ReportType { get; set; }
     public SimpleReportType? SimpleReportType { get; set; }
-    public string? Name { get; set; } = null!;
+    public string? Name { get; set; }
     public bool IsCurrent { get; set; }
 }

@@ -9,7 +9,7 @@ public class HostedServiceItemStatus : BackgroundServiceStatusRowDtoBase
     public string ServiceName { get; set; } = null!;
     public string ServiceDisplayedName { get; set; } = null!;
     public string ItemName { get; set; } = null!;
-    public string? ItemInternalName { get; set; } = null!;
+    public string? ItemInternalName { get; set; }
     public string Status { get; set; } = null!;
     public DateTime? PlannedToRunAt { get; set; }
 }
